@@ -31,7 +31,7 @@ public virtual void Awake()
 		s_Controller = this; 
 		// Awake assigns jo; Update dereferences it every frame, so this must run first.
 		jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
-    	jo.Call("playintads",(new object[]{InterUnit_Id}));
+    	jo.Call("playintads", InterUnit_Id);
     
     } 
     
